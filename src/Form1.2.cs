@@ -13,16 +13,6 @@ namespace TekeTeke
 public partial class Form1 : Form
 {
 
-	//===========================================================================
-	// keybd_event
-	//===========================================================================
-	[DllImport("user32.dll")] static extern 
-        void keybd_event(
-            byte   bVk,
-            byte   bScan,
-            uint   dwFlags,
-            UIntPtr dwExtraInfo
-			);
 	/// <summary>
 	/// Milliseconds between the simulated key press and its release in simulation.
 	/// </summary>
@@ -34,6 +24,17 @@ public partial class Form1 : Form
 		InitializeComponent();
 	}
 	
+	//===========================================================================
+	// HTML骨組み(新規の文書と HTML骨組みボタンで挿入)
+	//===========================================================================
+	private const string HTML骨組み =
+			"<!DOCTYPE HTML PUBLIC \"-//W3C//DTD HTML 4.01 Transitional//EN\" \"http://www.w3.org/TR/html4/loose.dtd\">\r\n" + 
+			"<html lang=\"ja\">\r\n" + 
+			"<head>\r\n" +
+			"\t<meta http-equiv=\"Content-Type\" content=\"text/html; charset=Shift_JIS\">\r\n" +
+			"\t<title></title>\r\n" +
+			"</head>\r\n<body>\r\n\r\n</body>\r\n</html>";
+
 	//===========================================================================
 	// FORM_LOAD
 	//===========================================================================
@@ -57,14 +58,7 @@ public partial class Form1 : Form
 		System.Drawing.Point Curpt = alpTextBox1.CurrentPoint;
 		// The starter page declares Shift_JIS, matching the encoding used for the definition and
 		// recent-files files.
-		alpTextBox1.InsertString(Curpt,
-			"<!DOCTYPE HTML PUBLIC \"-//W3C//DTD HTML 4.01 Transitional//EN\" \"http://www.w3.org/TR/html4/loose.dtd\">\r\n" + 
-			"<html lang=\"ja\">\r\n" + 
-			"<head>\r\n" +
-			"\t<meta http-equiv=\"Content-Type\" content=\"text/html; charset=Shift_JIS\">\r\n" +
-			"\t<title></title>\r\n" +
-			"</head>\r\n<body>\r\n\r\n</body>\r\n</html>"
-			);
+		alpTextBox1.InsertString(Curpt, HTML骨組み);
 		// The preview path is built from the current directory, not the executable's folder, so
 		// preview.html must sit in whatever directory the process was started from.
 		string texturl = "file://";
@@ -860,60 +854,66 @@ public partial class Form1 : Form
 		{
 			if ( openFileDialog1.ShowDialog() == DialogResult.OK )
 			{
-				// Encoding.Default is the system ANSI code page, so the file is read with that
-				// code page and not as Shift_JIS or UTF-8 unless the system uses it.
-				StreamReader sr        = new StreamReader( openFileDialog1.FileName, System.Text.Encoding.Default );
-				string       txt       = sr.ReadToEnd();
-				filename               = openFileDialog1.FileName;
-				string       texturl   = "file://";
-				texturl               += filename;
-
-				Uri          url       = new Uri( texturl );
-				// After opening, the preview points at the opened file itself and no longer at
-				// preview.html.
-				webBrowser1.Url        = url;
-				hiraitaka              = true;
-				sr.Close();
-				alpTextBox1.NewText( txt );
-				form_main.Text         = "てけてけHTMLエディタ - [" + openFileDialog1.FileName + "]";
-				// The recent-files file must already exist in the current directory, or opening
-				// any file throws here.
-				StreamReader txtin     = new StreamReader( "最近使ったファイル.txt",Encoding.GetEncoding( "Shift_JIS" ) );      
-				string       text      = txtin.ReadToEnd();
-				txtin.Close();
-				StreamWriter txtout    = new StreamWriter( "最近使ったファイル.txt",false , Encoding.GetEncoding( "Shift_JIS" ) );  
-				// The newly opened file is written at the top, above the previous list. Duplicates
-				// are not removed, so reopening a file lists it again.
-				txtout.WriteLine( filename + "\r\n" + text );
-				txtout.Close();
-
-				//最大6ファイルまで
-				txtin                  = new StreamReader( "最近使ったファイル.txt", Encoding.GetEncoding( "Shift_JIS" ) );      
-				text                   = txtin.ReadToEnd();
-				txtin.Close();
-				int nPoint             = 0;
-				// Trims the recent-files list to six entries. The loop looks for the sixth line
-				// break, and everything from it onward is dropped.
-				for ( int cnt = 0; cnt != 6; cnt++)
-				{
-					// The search starts at nPoint + 1, so the first pass begins at index 1. Each
-					// later pass starts just past the previous break.
-					nPoint = text.IndexOf("\r\n", nPoint + 1);
-					if ( nPoint == -1 )
-					{
-						break;
-					}
-				}
-				// Worked example: with lines A to G, the sixth "\r\n" ends line F, so A to F are
-				// kept with no trailing line break. With fewer than six breaks, IndexOf returns -1
-				// and the whole text is kept.
-				string textout         = ( nPoint == -1 ) ? text : text.Substring( 0, nPoint);
-				StreamWriter sw        = new StreamWriter( "最近使ったファイル.txt",false , Encoding.GetEncoding( "Shift_JIS" ) );  
-				sw.Write(textout);
-				sw.Close();
+				ファイルを開く( openFileDialog1.FileName );
 			}
 		}
 		cancel = false;
+	}
+		
+	// path のファイルを開き、最近使ったファイルの先頭に加える
+	private void ファイルを開く( string path )
+	{
+		// Encoding.Default is the system ANSI code page, so the file is read with that
+		// code page and not as Shift_JIS or UTF-8 unless the system uses it.
+		StreamReader sr        = new StreamReader( path, System.Text.Encoding.Default );
+		string       txt       = sr.ReadToEnd();
+		filename               = path;
+		string       texturl   = "file://";
+		texturl               += filename;
+
+		Uri          url       = new Uri( texturl );
+		// After opening, the preview points at the opened file itself and no longer at
+		// preview.html.
+		webBrowser1.Url        = url;
+		hiraitaka              = true;
+		sr.Close();
+		alpTextBox1.NewText( txt );
+		form_main.Text         = "てけてけHTMLエディタ - [" + path + "]";
+		// The recent-files file must already exist in the current directory, or opening
+		// any file throws here.
+		StreamReader txtin     = new StreamReader( "最近使ったファイル.txt",Encoding.GetEncoding( "Shift_JIS" ) );      
+		string       text      = txtin.ReadToEnd();
+		txtin.Close();
+		StreamWriter txtout    = new StreamWriter( "最近使ったファイル.txt",false , Encoding.GetEncoding( "Shift_JIS" ) );  
+		// The newly opened file is written at the top, above the previous list. Duplicates
+		// are not removed, so reopening a file lists it again.
+		txtout.WriteLine( filename + "\r\n" + text );
+		txtout.Close();
+
+		//最大6ファイルまで
+		txtin                  = new StreamReader( "最近使ったファイル.txt", Encoding.GetEncoding( "Shift_JIS" ) );      
+		text                   = txtin.ReadToEnd();
+		txtin.Close();
+		int nPoint             = 0;
+		// Trims the recent-files list to six entries. The loop looks for the sixth line
+		// break, and everything from it onward is dropped.
+		for ( int cnt = 0; cnt != 6; cnt++)
+		{
+			// The search starts at nPoint + 1, so the first pass begins at index 1. Each
+			// later pass starts just past the previous break.
+			nPoint = text.IndexOf("\r\n", nPoint + 1);
+			if ( nPoint == -1 )
+			{
+				break;
+			}
+		}
+		// Worked example: with lines A to G, the sixth "\r\n" ends line F, so A to F are
+		// kept with no trailing line break. With fewer than six breaks, IndexOf returns -1
+		// and the whole text is kept.
+		string textout         = ( nPoint == -1 ) ? text : text.Substring( 0, nPoint);
+		StreamWriter sw        = new StreamWriter( "最近使ったファイル.txt",false , Encoding.GetEncoding( "Shift_JIS" ) );  
+		sw.Write(textout);
+		sw.Close();
 	}
 		
 	//===========================================================================

@@ -51,6 +51,14 @@ namespace TekeTeke
 		/// </summary>
 		private void 画像の貼り付けGToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			相対パスで挿入(this.openFileDialog2, "<img src=\"", "\">");
+		}
+
+		/// <summary>
+		/// dialog で選んだファイルの、保存した文書からの相対パスを tag_start と tag_end で囲んで挿入
+		/// </summary>
+		private void 相対パスで挿入(OpenFileDialog dialog, string tag_start, string tag_end)
+		{
 			try
 			{
 			// <img> タグで画像を挿入
@@ -61,9 +69,9 @@ namespace TekeTeke
 			string inputUrl = "";
 
 			//画像の場所を絶対パスで取得
-			if (this.openFileDialog2.ShowDialog() == DialogResult.OK)
+			if (dialog.ShowDialog() == DialogResult.OK)
 			{
-				inputUrl = this.openFileDialog2.FileName;
+				inputUrl = dialog.FileName;
 			}
 
 			// 相対パスを求める
@@ -76,7 +84,7 @@ namespace TekeTeke
 			relativeUrl = HttpUtility.UrlDecode(form1_url.ToString());
 			System.Drawing.Point CaretPoint = this.alpTextBox1.CurrentPoint;
 			//画像を貼り付ける
-			this.alpTextBox1.InsertString(CaretPoint,"<img src=\"" + relativeUrl + "\">");
+			this.alpTextBox1.InsertString(CaretPoint,tag_start + relativeUrl + tag_end);
 			alpTextBox1.UpdateScreen();
 			alpTextBox1.Update();
 			}
@@ -122,7 +130,7 @@ namespace TekeTeke
 					// beginning.
 					printingPosition = 0;//初期化位置
 					//文字のフォント指定
-					printFont = new Font("ＭＳ Ｐゴシック", 10);//フォント指定
+					printFont = new System.Drawing.Font("ＭＳ Ｐゴシック", 10);//フォント指定
 					PrintDocument pd = new PrintDocument();	// PrintDocument オブジェクト
 					pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
 					// Print raises PrintPage repeatedly until the handler sets HasMorePages to
@@ -217,7 +225,7 @@ namespace TekeTeke
 		#region タグ
 
 		//タグの生成
-		private void htmletag(string html,string html_end)
+		internal void htmletag(string html,string html_end)
 		{
 
 			// Inserts html + html_end at the caret when nothing is selected. With a selection, it
@@ -561,6 +569,8 @@ namespace TekeTeke
 				version = new Version();
 
 				version.ShowDialog();
+				// ShowDialog で閉じたフォームは破棄されないので、次回も開けるように破棄する
+				version.Dispose();
 			}
 		}
 		#endregion
@@ -942,6 +952,183 @@ namespace TekeTeke
 
 	
 
+		#region 最近使ったファイル
+		/// <summary>
+		/// 最近使ったファイル.txt の各行を履歴メニューに表示する。行のない欄は空白のまま
+		/// </summary>
+		private void toolStripMenuItem1_Paint(object sender, PaintEventArgs e)
+		{
+			ToolStripMenuItem[] rireki = { toolStripMenu履歴１, toolStripMenu履歴２, toolStripMenu履歴３, toolStripMen履歴４, toolStripMenu履歴５, toolStripMenu履歴６ };
+			string[] lines = System.IO.File.ReadAllLines("最近使ったファイル.txt", System.Text.Encoding.GetEncoding("Shift_JIS"));
+			for (int i = 0; i < rireki.Length && i < lines.Length; i++)
+			{
+				if (lines[i] != "")
+				{
+					rireki[i].Text = lines[i];
+				}
+			}
+		}
+
+		/// <summary>
+		/// 履歴のファイルを開く(ファイルを開くと同じ。パスのない欄は何もしない)
+		/// </summary>
+		private void 履歴を開く(ToolStripMenuItem rireki)
+		{
+			if (String.IsNullOrWhiteSpace(rireki.Text))
+			{
+				return;
+			}
+			kakunin();
+			if (cancel == false)
+			{
+				ファイルを開く(rireki.Text);
+			}
+			cancel = false;
+		}
+
+		private void toolStripMenu履歴１_Click(object sender, EventArgs e)
+		{
+			履歴を開く(toolStripMenu履歴１);
+		}
+		private void toolStripMenu履歴２_Click(object sender, EventArgs e)
+		{
+			履歴を開く(toolStripMenu履歴２);
+		}
+		private void toolStripMenu履歴３_Click(object sender, EventArgs e)
+		{
+			履歴を開く(toolStripMenu履歴３);
+		}
+		private void toolStripMen履歴４_Click(object sender, EventArgs e)
+		{
+			履歴を開く(toolStripMen履歴４);
+		}
+		private void toolStripMenu履歴５_Click(object sender, EventArgs e)
+		{
+			履歴を開く(toolStripMenu履歴５);
+		}
+		private void toolStripMenu履歴６_Click(object sender, EventArgs e)
+		{
+			履歴を開く(toolStripMenu履歴６);
+		}
+		#endregion
+
+		#region ぺージ
+		private void toolStripButton1_Click(object sender, EventArgs e)
+		{
+			htmletag(HTML骨組み,"");
+		}
+		private void toolStripButton2_Click(object sender, EventArgs e)
+		{
+			htmletag("<html>","</html>");
+		}
+		private void toolStripButton3_Click(object sender, EventArgs e)
+		{
+			htmletag("<title>","</title>");
+		}
+		private void toolStripButton4_Click(object sender, EventArgs e)
+		{
+			htmletag("<meta>","");
+		}
+		private void toolStripButton5_Click(object sender, EventArgs e)
+		{
+			htmletag("<head>","</head>");
+		}
+		private void toolStripButton6_Click(object sender, EventArgs e)
+		{
+			htmletag("<body>","</body>");
+		}
+		private void toolStripButton7_Click(object sender, EventArgs e)
+		{
+			htmletag("<meta http-equiv=\"content-script-type\" content=\"text/javascript\">","");
+		}
+		private void toolStripButton8_Click(object sender, EventArgs e)
+		{
+			htmletag("<meta http-equiv=\"content-style-type\" content=\"text/css\">","");
+		}
+		#endregion
+
+		#region スタイルシート
+		private void styletoolStripButton9_Click(object sender, EventArgs e)
+		{
+			htmletag("<style type=\"text/css\">","</style>");
+		}
+		private void csslinktoolStripButton10_Click(object sender, EventArgs e)
+		{
+			相対パスで挿入(this.openFileDialog3, "<link rel=\"stylesheet\" href=\"", "\" type=\"text/css\">");
+		}
+		#endregion
+
+		#region プレビュー
+		/// <summary>
+		/// プレビュータブではエディタを隠してブラウザを表示する。開いたファイルがなければ
+		/// テキストを preview.html に書き出して表示する
+		/// </summary>
+		private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (tabControl1.SelectedTab == tabPage9)
+			{
+				string preview = filename;
+				if (hiraitaka == false)
+				{
+					System.Drawing.Point CaretPoint = alpTextBox1.CurrentPoint;
+					alpTextBox1.SelectAll();
+					preview = System.IO.Path.GetFullPath("preview.html");
+					System.IO.File.WriteAllText(preview, alpTextBox1.GetSelection(), System.Text.Encoding.GetEncoding("Shift_JIS"));
+					alpTextBox1.MoveCaretFromPoint(CaretPoint);
+				}
+				webBrowser1.Navigate(preview);
+				alpTextBox1.Visible = false;
+				webBrowser1.Visible = true;
+			}
+			else
+			{
+				webBrowser1.Visible = false;
+				alpTextBox1.Visible = true;
+			}
+		}
+
+		private void toolStripButton9_Click(object sender, EventArgs e)
+		{
+			webBrowser1.GoBack();
+		}
+		private void toolStripButton10_Click(object sender, EventArgs e)
+		{
+			webBrowser1.GoForward();
+		}
+		private void toolStripButton11_Click(object sender, EventArgs e)
+		{
+			webBrowser1.Refresh();
+		}
+		private void toolStripButton12_Click(object sender, EventArgs e)
+		{
+			webBrowser1.Stop();
+		}
+
+		private void webBrowser1_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+		{
+			戻るtoolStripButton9.Enabled = webBrowser1.CanGoBack;
+			進むtoolStripButton10.Enabled = webBrowser1.CanGoForward;
+		}
+		#endregion
+
+		#region XHTMLモードの変更
+		private void xHTMLモードToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			xHTMLモードToolStripMenuItem.Checked = true;
+			xHTMLモードToolStripMenuItem.CheckState = CheckState.Indeterminate;
+
+			hTMLモードToolStripMenuItem.Checked = false;
+
+			Properties.Settings.Default.HTMLモードChecked = hTMLモードToolStripMenuItem.Checked;
+			Properties.Settings.Default.XHTMLモードChecked = xHTMLモードToolStripMenuItem.Checked;
+
+			Properties.Settings.Default.HTMLモードCheckState = hTMLモードToolStripMenuItem.CheckState;
+			Properties.Settings.Default.XHTMLモードCheckeState = xHTMLモードToolStripMenuItem.CheckState;
+
+			System.Windows.Forms.MessageBox.Show("変更は次回起動時に反映されます","変更完了");
+		}
+		#endregion
+
 		#region ヘルプ
 		private void ヘルプHToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
@@ -954,6 +1141,19 @@ namespace TekeTeke
 			catch
 			{
 				MessageBox.Show("ヘルプファイルが見つかりません","エラー",MessageBoxButtons.OK,MessageBoxIcon.Error);
+			}
+		}
+
+		private void オンラインヘルプToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				// アドレスは設定 OnlineHelpUrl (TekeTeke.exe.config) で指定する
+				System.Diagnostics.Process.Start(Properties.Settings.Default.OnlineHelpUrl);
+			}
+			catch
+			{
+				MessageBox.Show("オンラインヘルプを開けません","エラー",MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}
 		}
 		#endregion

@@ -2794,7 +2794,7 @@ namespace TekeTeke
             this.バンビンを表示BToolStripMenuItem.Name = "バンビンを表示BToolStripMenuItem";
             this.バンビンを表示BToolStripMenuItem.Size = new System.Drawing.Size(197, 22);
             this.バンビンを表示BToolStripMenuItem.Text = "バンビンを表示/非表示(&B)";
-            this.バンビンを表示BToolStripMenuItem.Click += new System.EventHandler(this.バンビンを表示BToolStripMenuItem_Click);
+            this.バンビンを表示BToolStripMenuItem.Click += new System.EventHandler(this.バンビンの表示ToolStripMenuItem_Click);
             // 
             // Form1
             // 

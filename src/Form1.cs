@@ -314,6 +314,17 @@ namespace TekeTeke
         private int printingPosition;
         private System.Drawing.Font printFont;
 
+        /// <summary>起動中のメインフォーム (Form1_Load で設定、他のフォームから参照)</summary>
+        public static Form1 form_main;
+        private Banbin banbin;
+        private Retrieval retri;
+        private Substitution substi;
+        private Font font;
+        private Color color;
+        private Link link;
+        private Horizon horizon;
+        private Version version;
+
         /// <summary>
         /// Synthesizes a keystroke as if typed. dwFlags 0 sends a press and KEYEVENTF_KEYUP (2)
         /// sends a release. A press sent without a matching release leaves the key logically held

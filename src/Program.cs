@@ -24,6 +24,9 @@ namespace TekeTeke
 
     #region 独自のメッセージを定義-stringAddListEs-
 
+    /// <summary>文字列を受け取る処理</summary>
+    public delegate void AddListEs(string s);
+
     /// <summary>拡張メソッド用のクラス</summary>
     public static partial class AddListEsExtension
     {
