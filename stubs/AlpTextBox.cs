@@ -30,6 +30,7 @@ namespace Alapon.Controls.TextBox
 			text.WordWrap = false;
 			text.AcceptsTab = true;
 			text.HideSelection = false;
+			text.DetectUrls = false;
 			text.TextChanged += text_TextChanged;
 			text.SelectionChanged += delegate { OnCaretMoved(); };
 			text.KeyUp += delegate { OnCaretMoved(); };

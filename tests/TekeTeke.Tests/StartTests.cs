@@ -1,0 +1,65 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Alapon.Controls.TextBox;
+using Xunit;
+
+namespace TekeTeke.Tests
+{
+	public class StartTests
+	{
+		[Fact]
+		public void 起動すると新規ページと補完リストとバンビンが出る()
+		{
+			Ui.With(form =>
+			{
+				Assert.StartsWith("<!DOCTYPE HTML PUBLIC", Ui.Text(form));
+				Assert.EndsWith("<body>\r\n\r\n</body>\r\n</html>", Ui.Text(form));
+				ListBox list = Ui.Get<ListBox>(form, "listBox1");
+				Assert.Equal(File.ReadAllLines("HTML設定ファイル.txt"), list.Items.Cast<object>().Select(i => i.ToString()));
+				Assert.True(Ui.Get<Banbin>(form, "banbin").Visible);
+				Assert.Same(form, Form1.form_main);
+			});
+		}
+
+		[Fact]
+		public void HTMLEscapeは独自の記号に置き換えて戻す()
+		{
+			Assert.Equal("a\\\"b#5f", HTMLEscape.EscapeHTML("a\"b_"));
+			Assert.Equal("a\"b_", HTMLEscape.UnEscapeHTML("a\\\"b#5f"));
+		}
+
+		[Fact]
+		public void HtmlStringExはエンティティ参照に変換して戻す()
+		{
+			Assert.Equal("&lt;a href=&quot;x&quot;&gt;&amp;", HTMLEscape.HtmlStringEx.EncodeHtmlEntities("<a href=\"x\">&"));
+			Assert.Equal("<a href=\"x\">&", HTMLEscape.HtmlStringEx.DecodeHtmlEntities("&lt;a href=&quot;x&quot;&gt;&amp;"));
+		}
+
+		[Fact]
+		public void HTMLEditorToolは先頭の宣言だけを見る()
+		{
+			Assert.True(__HTMLEditorTool.HTMLDOCTYPEStringIndexOf("<!DOCTYPE HTML PUBLIC>"));
+			Assert.False(__HTMLEditorTool.HTMLDOCTYPEStringIndexOf(" <!DOCTYPE HTML PUBLIC>"));
+			Assert.True(__HTMLEditorTool.XHTMLxmlVersionStringIndexOf("<?xml version=\"1.0\"?>"));
+			Assert.False(__HTMLEditorTool.XHTMLxmlVersionStringIndexOf("<html>"));
+			__HTMLEditorTool.DeleteremovalHTML("\n<!DOCTYPE html><?xml version=\"1.0\"?>");
+			__HTMLEditorTool.DeleteremovalHTML("<html></html>");
+		}
+
+		[Fact]
+		public void HTMLRulerはルーラーをエディタの末尾に足す()
+		{
+			Ui.Run(() =>
+			{
+				using (AlpTextBox box = new AlpTextBox())
+				{
+					HTMLRuler.RulerSec1(box);
+					HTMLRuler.RulerSec2(box);
+					box.SelectAll();
+					Assert.Equal("0....!....1....!....2....!....3....!....4....!....5....!....6....!....7....!....8....!....9....!....0\r\n0123456789", box.GetSelection());
+				}
+			});
+		}
+	}
+}
