@@ -199,6 +199,17 @@ namespace TekeTeke.Tests
 			Application.DoEvents();
 		}
 
+		/// <summary>condition が成り立つまで画面の処理を進める (5 秒まで)</summary>
+		public static void Wait(Func<bool> condition)
+		{
+			DateTime end = DateTime.Now.AddSeconds(5);
+			while (!condition() && DateTime.Now < end)
+			{
+				Application.DoEvents();
+				Thread.Sleep(20);
+			}
+		}
+
 		/// <summary>エディタの全文 (プログラムと同じく SelectAll と GetSelection で読む)</summary>
 		public static string Text(Form1 form)
 		{
