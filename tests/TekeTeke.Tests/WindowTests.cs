@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -127,7 +128,7 @@ namespace TekeTeke.Tests
 						Ui.Press("OK")(dialog);
 					});
 					Ui.Click(form, "バージョン情報VToolStripMenuItem");
-					Assert.Equal("バージョン " + Application.ProductVersion, version);
+					Assert.Equal("バージョン " + typeof(Form1).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion, version);
 				}
 			});
 		}
