@@ -263,8 +263,8 @@ public partial class Form1 : Form
 		alpTextBox1.SelectAll();
 		string han_katakana = "｡｢｣､･ﾞﾟｦｧｨｩｪｫｬｭｮｯｰｱｲｳｴｵｶｷｸｹｺｻｼｽｾｿﾀﾁﾂﾃﾄﾅﾆﾇﾈﾉﾊﾋﾌﾍﾎﾏﾐﾑﾒﾓﾔﾕﾖﾗﾘﾙﾚﾛﾜﾝ";
 		string zen_katakana = "。「」、・゛゜ヲァィゥェォャュョッーアイウエオカキクケコサシスセソタチツテトナニヌネノハヒフヘホマミムメモヤユヨラリルレロワン";
-		string han_alphabet = "abcdefghijklmnopqrstuvwzABCDEFGHIJKLMNOPQRSTUVWZ";
-		string zen_alphabet = "ａｂｃｄｅｆｇｈｉｊｋｌｍｎｏｐｑｒｓｔｕｖｗｚＡＢＣＤＥＦＧＨＩＪＫＬＭＮＯＰＱＲＳＴＵＶＷＺ";
+		string han_alphabet = "abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ";
+		string zen_alphabet = "ａｂｃｄｅｆｇｈｉｊｋｌｍｎｏｐｑｒｓｔｕｖｗｘｙｚＡＢＣＤＥＦＧＨＩＪＫＬＭＮＯＰＱＲＳＴＵＶＷＸＹＺ";
 		string textConvert  = alpTextBox1.GetSelection();
 		// This katakana pass must run before the voicing pass below, because that pass only looks
 		// for the full-width marks ゛ and ゜ that this loop produces.
@@ -295,7 +295,7 @@ public partial class Form1 : Form
 			int nTemp = 1;
 			while ( nTemp != - 1 && nTemp < textConvert.Length)
 			{
-				nTemp = textConvert.IndexOf(accent1[ a1 ], nTemp);
+				nTemp = textConvert.IndexOf(accent1[ a1 ], nTemp, StringComparison.Ordinal);
 				if( nTemp != -1)
 				{
 					// Worked example: half-width ｶﾞ has already become カ゛. The mark is found at
@@ -412,7 +412,6 @@ public partial class Form1 : Form
 	private void 半角に変換右クリック_Click( object sender, EventArgs e )
 	{
 		alpTextBox1.Focus();
-		System.Drawing.Point Curpt = alpTextBox1.CurrentPoint;
 		Thread.Sleep( 1 );
 		string textConvert = alpTextBox1.GetSelection();
 		Thread.Sleep( 1 );
@@ -420,6 +419,7 @@ public partial class Form1 : Form
 		Thread.Sleep( 1 );
 		alpTextBox1.Cut();
 		Thread.Sleep( 1 );
+		System.Drawing.Point Curpt = alpTextBox1.CurrentPoint;
 		alpTextBox1.InsertString( Curpt, textConvert );
 		alpTextBox1.UpdateScreen();
 		alpTextBox1.Update();
@@ -431,16 +431,16 @@ public partial class Form1 : Form
 	private void 全角に変換右クリック_Click( object sender, EventArgs e )
 	{
 		alpTextBox1.Focus();
-		System.Drawing.Point Curpt = alpTextBox1.CurrentPoint;
 		Thread.Sleep( 1 );
 		string textConvert = alpTextBox1.GetSelection();
 		Thread.Sleep( 1 );
-		// StrConv Wide converts only the selected text. The result is inserted at the caret
-		// position saved before Cut.
+		// StrConv Wide converts only the selected text. The result is inserted where Cut leaves
+		// the caret, at the start of the removed selection.
 		textConvert = Microsoft.VisualBasic.Strings.StrConv( textConvert, Microsoft.VisualBasic.VbStrConv.Wide, 0 );
 		Thread.Sleep( 1 );
 		alpTextBox1.Cut();
 		Thread.Sleep( 1 );
+		System.Drawing.Point Curpt = alpTextBox1.CurrentPoint;
 		alpTextBox1.InsertString( Curpt, textConvert );
 		alpTextBox1.UpdateScreen();
 		alpTextBox1.Update();

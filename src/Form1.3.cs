@@ -103,7 +103,7 @@ namespace TekeTeke
 			try
 			{
 				// 既定のブラウザでファイルを表示
-				System.Diagnostics.Process.Start(filename);
+				既定のアプリで開く(filename);
 			}
 			catch
 			{
@@ -111,6 +111,23 @@ namespace TekeTeke
 				MessageBox.Show("ファイルを保存して下さい","エラー",MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}
 			
+		}
+
+		/// <summary>
+		/// path のファイルを既定のアプリで開く。Mono 6.8 の Process.Start はファイルを xdg-open に
+		/// 渡せずに失敗する (mono/mono#17204) ので、Unix ではあるファイルを xdg-open で開く。
+		/// ないファイルは Process.Start が例外にする
+		/// </summary>
+		private static void 既定のアプリで開く(string path)
+		{
+			if (Environment.OSVersion.Platform == PlatformID.Unix && System.IO.File.Exists(path))
+			{
+				System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdg-open", "\"" + path + "\"") { UseShellExecute = false });
+			}
+			else
+			{
+				System.Diagnostics.Process.Start(path);
+			}
 		}
 
 		//印刷
@@ -806,9 +823,6 @@ namespace TekeTeke
 		{
 			alpTextBox1.Focus();
 
-			//キャレットの現在位置を記録しておく
-			System.Drawing.Point CaretPoint = alpTextBox1.CurrentPoint;
-
 			//色々遅延させないと欠ける。
 			System.Threading.Thread.Sleep(1);
 
@@ -827,6 +841,8 @@ namespace TekeTeke
 
 			System.Threading.Thread.Sleep(1);
 
+			//キャレットの現在位置を記録しておく
+			System.Drawing.Point CaretPoint = alpTextBox1.CurrentPoint;
 			alpTextBox1.InsertString(CaretPoint,txt);
 
 			alpTextBox1.UpdateScreen();
@@ -836,9 +852,6 @@ namespace TekeTeke
 		private void 大文字に変換AToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			alpTextBox1.Focus();
-
-			//キャレットの現在位置を記録しておく
-			System.Drawing.Point CaretPoint = alpTextBox1.CurrentPoint;
 
 			//色々遅延させないと欠ける。
 			System.Threading.Thread.Sleep(1);
@@ -858,6 +871,8 @@ namespace TekeTeke
 
 			System.Threading.Thread.Sleep(1);
 
+			//キャレットの現在位置を記録しておく
+			System.Drawing.Point CaretPoint = alpTextBox1.CurrentPoint;
 			alpTextBox1.InsertString(CaretPoint,txt);
 
 			alpTextBox1.UpdateScreen();
@@ -1136,7 +1151,7 @@ namespace TekeTeke
 			{
 				// The relative path is resolved against the process's current directory. If the
 				// file cannot be opened, the error message is shown.
-				System.Diagnostics.Process.Start("ヘルプ/ヘルプ.HLP");
+				既定のアプリで開く("ヘルプ/ヘルプ.HLP");
 			}
 			catch
 			{

@@ -167,9 +167,10 @@ namespace Alapon.Controls.TextBox
 			text.Copy();
 		}
 
+		/// <summary>クリップボードの文字列を貼り付ける</summary>
 		public void Paste()
 		{
-			Edit(text.Paste);
+			Edit(() => text.SelectedText = Clipboard.GetText());
 		}
 
 		public bool CanCopy
@@ -249,10 +250,10 @@ namespace Alapon.Controls.TextBox
 		/// <summary>テキストが変更されたか (変更で true、SaveFile で false)</summary>
 		public bool Modified { get; set; }
 
-		/// <summary>テキストを Encoding.Default で保存する</summary>
+		/// <summary>テキストを Encoding.Default で保存する (BOM なし)</summary>
 		public void SaveFile(string path)
 		{
-			File.WriteAllText(path, text.Text, Encoding.Default);
+			File.WriteAllBytes(path, Encoding.Default.GetBytes(text.Text));
 			Modified = false;
 		}
 
