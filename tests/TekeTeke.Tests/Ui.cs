@@ -166,6 +166,30 @@ namespace TekeTeke.Tests
 			};
 		}
 
+		/// <summary>色やフォントのダイアログで choose のとおりに選んで OK を押す</summary>
+		public static Action<Form> Choose<T>(Action<T> choose) where T : CommonDialog
+		{
+			return dialog =>
+			{
+				choose(Get<T>(dialog, "owner"));
+				Press("OK")(dialog);
+			};
+		}
+
+		/// <summary>
+		/// システムの xdg-open の代わりに、渡されたパスを記録するだけのものを PATH の先頭に置き、その記録ファイルを返す
+		/// </summary>
+		public static string RecordOpened()
+		{
+			string bin = Path.GetFullPath("bin");
+			Directory.CreateDirectory(bin);
+			string log = Path.Combine(bin, "opened.txt");
+			File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
+			System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+			Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
+			return log;
+		}
+
 		public static IEnumerable<Control> Controls(Control parent)
 		{
 			foreach (Control child in parent.Controls)
@@ -208,6 +232,18 @@ namespace TekeTeke.Tests
 				Application.DoEvents();
 				Thread.Sleep(20);
 			}
+		}
+
+		/// <summary>
+		/// X サーバーのキー入力がエディタに届くように、マウスポインタをエディタの上に置いてフォーカスする
+		/// (ウィンドウマネージャのない Xvfb ではポインタの下のウィンドウがキーを受ける)
+		/// </summary>
+		public static void FocusEditor(Form1 form)
+		{
+			form.Activate();
+			Cursor.Position = form.alpTextBox1.PointToScreen(new System.Drawing.Point(form.alpTextBox1.Width / 2, form.alpTextBox1.Height / 2));
+			form.alpTextBox1.Focus();
+			Application.DoEvents();
 		}
 
 		/// <summary>エディタの全文 (プログラムと同じく SelectAll と GetSelection で読む)</summary>
