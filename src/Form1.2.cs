@@ -613,8 +613,8 @@ public partial class Form1 : Form
 	//===========================================================================
 	private void Form1_FormClosing( object sender, FormClosingEventArgs e )
 	{
-		// When the text is unmodified, nothing in this handler runs and the form closes without a
-		// prompt.
+		// When the text is unmodified, the form closes without a prompt and only the settings are
+		// saved.
 		if (alpTextBox1.Modified == true)
 		{
 			DialogResult result = MessageBox.Show( "ファイルを保存しますか？", "確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question );
@@ -641,11 +641,15 @@ public partial class Form1 : Form
 			}
 			else
 			{
-				// Saving settings and disposing the editor happen only on this path, after the
-				// document save was offered.
+				// Saving settings and disposing the editor happen after the document save was
+				// offered.
 				TekeTeke.Properties.Settings.Default.Save();
 				alpTextBox1.Dispose();
 			}
+		}
+		else
+		{
+			TekeTeke.Properties.Settings.Default.Save();
 		}
 	}
 //===========================================================================

@@ -53,8 +53,11 @@ namespace TekeTeke.Tests
 				Ui.Click(form, "改行マーク表示ToolStripMenuItem");
 				Assert.Equal(8, form.alpTextBox1.TabSize);
 				Assert.False(form.alpTextBox1.Ruler || form.alpTextBox1.LineNo || form.alpTextBox1.ShowTabMark || form.alpTextBox1.ShowNewLineMark);
-				Ui.Answer(Ui.Reply(DialogResult.No));
+				// 文書を保存したあとは尋ねずに閉じ、設定だけを保存する
+				Ui.Answer(Ui.FileName(Path.GetFullPath("保存済み.html")));
+				Ui.Click(form, "上書き保存SToolStripButton");
 				form.Close();
+				Assert.Empty(Ui.Messages);
 
 				Properties.Settings.Default.Reload();
 				Form1 next = Ui.Start();
