@@ -49,20 +49,37 @@ namespace TekeTeke.Tests
 		}
 
 		[Fact]
-		public void フォームの部品と特殊文字とコメントのメニュー()
+		public void フォームの挿入メニューは部品のタグを入れる()
 		{
 			Ui.With(form =>
 			{
 				Ui.SetText(form, "");
 				Ui.Click(form, "チェックボタンToolStripMenuItem");
-				Ui.Click(form, "toolStripMenuItem4");
-				Ui.Click(form, "ハートheartsToolStripMenuItem");
-				Assert.Equal("<input type=\"checkbox\" name=\"文字\" value=\"\">&nbsp;&hearts;", Ui.Text(form));
+				Assert.Equal("<input type=\"checkbox\" name=\"文字\" value=\"\">", Ui.Text(form));
+			});
+		}
 
+		[Fact]
+		public void コメント付加はコメントを入れバンビンに説明を出す()
+		{
+			Ui.With(form =>
+			{
 				Ui.SetText(form, "");
 				Ui.Click(form, "comentStripButton1");
 				Assert.Equal("<!--  -->", Ui.Text(form));
 				Assert.StartsWith(" <!-- -->で囲まれた部分がコメントになるよ！", Ui.Get<Banbin>(form, "banbin").textBox1.Text);
+			});
+		}
+
+		[Fact]
+		public void 特殊文字メニューは文字参照を入れる()
+		{
+			Ui.With(form =>
+			{
+				Ui.SetText(form, "");
+				Ui.Click(form, "toolStripMenuItem4");
+				Ui.Click(form, "ハートheartsToolStripMenuItem");
+				Assert.Equal("&nbsp;&hearts;", Ui.Text(form));
 			});
 		}
 

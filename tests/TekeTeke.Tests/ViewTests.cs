@@ -40,6 +40,20 @@ namespace TekeTeke.Tests
 		}
 
 		[Fact]
+		public void 常に手前はウィンドウを手前に置き設定に残す()
+		{
+			Ui.With(form =>
+			{
+				Ui.Click(form, "常に手前ToolStripMenuItem");
+				Assert.True(form.TopMost);
+				Assert.True(Properties.Settings.Default.TopMost);
+				Ui.Click(form, "常に手前ToolStripMenuItem");
+				Assert.False(form.TopMost);
+				Assert.False(Properties.Settings.Default.TopMost);
+			});
+		}
+
+		[Fact]
 		public void 表示の設定は閉じるときに保存され次の起動で読まれる()
 		{
 			Ui.With(form =>
