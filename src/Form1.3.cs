@@ -114,13 +114,13 @@ namespace TekeTeke
 		}
 
 		/// <summary>
-		/// path のファイルを既定のアプリで開く。Mono 6.8 の Process.Start はファイルを xdg-open に
-		/// 渡せずに失敗する (mono/mono#17204) ので、Unix ではあるファイルを xdg-open で開く。
-		/// ないファイルは Process.Start が例外にする
+		/// path のファイルかアドレスを既定のアプリで開く。Mono 6.8 の Process.Start はどちらも xdg-open に
+		/// 渡せずに失敗する (mono/mono#17204) ので、Unix ではあるファイルとアドレスを xdg-open で開く。
+		/// ないファイルや空のアドレスは Process.Start が例外にする
 		/// </summary>
 		private static void 既定のアプリで開く(string path)
 		{
-			if (Environment.OSVersion.Platform == PlatformID.Unix && System.IO.File.Exists(path))
+			if (Environment.OSVersion.Platform == PlatformID.Unix && (System.IO.File.Exists(path) || path.Contains("://")))
 			{
 				System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdg-open", "\"" + path + "\"") { UseShellExecute = false });
 			}
@@ -1164,7 +1164,7 @@ namespace TekeTeke
 			try
 			{
 				// アドレスは設定 OnlineHelpUrl (TekeTeke.exe.config) で指定する
-				System.Diagnostics.Process.Start(Properties.Settings.Default.OnlineHelpUrl);
+				既定のアプリで開く(Properties.Settings.Default.OnlineHelpUrl);
 			}
 			catch
 			{

@@ -137,13 +137,19 @@ namespace TekeTeke.Tests
 		}
 
 		[Fact]
-		public void オンラインヘルプのアドレスがなければエラーを出す()
+		public void オンラインヘルプは設定のアドレスをシステムに渡しなければエラーを出す()
 		{
 			Ui.With(form =>
 			{
+				string opened = Ui.RecordOpened();
 				Ui.Answer(Ui.Reply(DialogResult.OK));
 				Ui.Click(form, "オンラインヘルプToolStripMenuItem");
 				Assert.Equal(new[] { "オンラインヘルプを開けません" }, Ui.Messages);
+
+				Properties.Settings.Default["OnlineHelpUrl"] = "http://localhost:8123/help.html";
+				Ui.Click(form, "オンラインヘルプToolStripMenuItem");
+				Ui.Wait(() => File.Exists(opened));
+				Assert.Equal(new[] { "http://localhost:8123/help.html" }, File.ReadAllLines(opened));
 			});
 		}
 	}
