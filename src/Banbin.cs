@@ -14,7 +14,7 @@ namespace TekeTeke
 		}
 
 		//===========================================================================
-		// 閉じるボタンでは破棄せずに隠し、メニューのチェックを外す
+		// 閉じるボタンでは破棄せずに隠し、メニューのチェックを外して設定に残す
 		//===========================================================================
 		private void Banbin_FormClosing( object sender, FormClosingEventArgs e )
 		{
@@ -23,6 +23,7 @@ namespace TekeTeke
 				e.Cancel = true;
 				Hide();
 				Form1.form_main.バンビンの表示ToolStripMenuItem.Checked = false;
+				Properties.Settings.Default.バンビン表示する = Form1.form_main.バンビンの表示ToolStripMenuItem.CheckState;
 			}
 		}
 	}
