@@ -985,7 +985,7 @@ namespace TekeTeke
 		}
 
 		/// <summary>
-		/// 履歴のファイルを開く(ファイルを開くと同じ。パスのない欄は何もしない)
+		/// 履歴のファイルを開く(ファイルを開くと同じ。パスのない欄は何もしない。開けないファイルはエラーを出す)
 		/// </summary>
 		private void 履歴を開く(ToolStripMenuItem rireki)
 		{
@@ -996,7 +996,14 @@ namespace TekeTeke
 			kakunin();
 			if (cancel == false)
 			{
-				ファイルを開く(rireki.Text);
+				try
+				{
+					ファイルを開く(rireki.Text);
+				}
+				catch
+				{
+					MessageBox.Show("ファイルが見つかりません","エラー",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				}
 			}
 			cancel = false;
 		}

@@ -33,6 +33,15 @@ namespace TekeTeke.Tests
 				Assert.Equal("<p>a</p>", Ui.Text(form));
 				Assert.Equal("てけてけHTMLエディタ - [" + path + "]", form.Text);
 				Assert.Equal(path, File.ReadAllLines("最近使ったファイル.txt", ShiftJis)[0]);
+
+				// なくなったファイルはエラーを出し、テキストはそのまま
+				File.Delete(path);
+				form.alpTextBox1.Modified = false;
+				Ui.Messages.Clear();
+				Ui.Answer(Ui.Reply(DialogResult.OK));
+				Ui.Click(form, "toolStripMenu履歴１");
+				Assert.Equal(new[] { "ファイルが見つかりません" }, Ui.Messages);
+				Assert.Equal("<p>a</p>", Ui.Text(form));
 			});
 		}
 
@@ -117,6 +126,7 @@ namespace TekeTeke.Tests
 				Assert.False(banbin.IsDisposed);
 				Assert.False(banbin.Visible);
 				Assert.False(form.バンビンの表示ToolStripMenuItem.Checked);
+				Assert.Equal(CheckState.Unchecked, Properties.Settings.Default.バンビン表示する);
 			});
 		}
 
