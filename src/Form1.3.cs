@@ -73,6 +73,11 @@ namespace TekeTeke
 			{
 				inputUrl = dialog.FileName;
 			}
+			else
+			{
+				// キャンセルしたときは何も挿入しない
+				return;
+			}
 
 			// 相対パスを求める
 			url = new Uri(form1_url, inputUrl);

@@ -96,6 +96,10 @@ namespace TekeTeke.Tests
 				File.WriteAllText("img/a b.png", "");
 				form.filename = Path.GetFullPath("index.html");
 				Ui.SetText(form, "");
+				Ui.Answer(Ui.Press("Cancel"));
+				Ui.Click(form, "imageStripButton1");
+				Assert.Equal("", Ui.Text(form));
+
 				Ui.Answer(Ui.FileName(Path.GetFullPath("img/a b.png")));
 				Ui.Click(form, "imageStripButton1");
 				Assert.Equal("<img src=\"img/a b.png\">", Ui.Text(form));

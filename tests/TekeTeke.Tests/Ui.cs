@@ -124,6 +124,8 @@ namespace TekeTeke.Tests
 		public static void Answer(Action<Form> answer)
 		{
 			answers.Enqueue(answer);
+			// ファイルのダイアログは同じフォームを次の ShowDialog でも使うので、閉じたものは忘れる
+			answered.RemoveWhere(f => !f.Visible);
 			if (timer == null)
 			{
 				timer = new System.Windows.Forms.Timer { Interval = 50 };
