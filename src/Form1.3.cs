@@ -266,17 +266,16 @@ namespace TekeTeke
 
 			else
 			{
-				// Only X is compared. The point with the larger column becomes the end, so the
-				// closing tag goes after the text.
-				if(SelectionStart.X > tmpCaretPoint.X)
+				// The line is compared first, then the column. The later point becomes the end, so
+				// the closing tag goes after the text.
+				if(SelectionStart.Y > tmpCaretPoint.Y || (SelectionStart.Y == tmpCaretPoint.Y && SelectionStart.X > tmpCaretPoint.X))
 				{
 					SelectionStart = alpTextBox1.SelectionEnd;
 					tmpCaretPoint = alpTextBox1.SelectionStart;
 				}
 
-				// When start and end have the same column, nothing is inserted, even if they are
-				// on different lines.
-				if((tmpCaretPoint.X - SelectionStart.X) != 0)
+				// When start and end are the same point, nothing is inserted.
+				if(tmpCaretPoint != SelectionStart)
 				{
 					// The opening tag is inserted first. On the same line it pushes the end to the
 					// right. Example: with "<b>" and columns 4..9, "<b>" goes in at 4 and "</b>"

@@ -42,13 +42,13 @@ namespace Alapon.Controls.TextBox
 		/// <summary>キャレットの位置 (X は桁、Y は行、どちらも 0 から)</summary>
 		public Point CurrentPoint
 		{
-			get { return ToPoint(caretAtStart ? text.SelectionStart : text.SelectionStart + text.SelectionLength); }
+			get { return ToPoint(caretAtStart ? text.SelectionStart : SelectionEndIndex); }
 		}
 
 		/// <summary>選択範囲の開始位置</summary>
 		public Point SelectionStart
 		{
-			get { return ToPoint(caretAtStart ? text.SelectionStart + text.SelectionLength : text.SelectionStart); }
+			get { return ToPoint(caretAtStart ? SelectionEndIndex : text.SelectionStart); }
 			set { SelectString(value, SelectionEnd); }
 		}
 
@@ -62,6 +62,15 @@ namespace Alapon.Controls.TextBox
 		public bool Selected
 		{
 			get { return text.SelectionLength > 0; }
+		}
+
+		/// <summary>
+		/// 選択範囲の後ろの端の位置。Mono の RichTextBox の SelectionLength は選択した改行を一文字多く数えるので、
+		/// 選択した文字列の長さで求める
+		/// </summary>
+		private int SelectionEndIndex
+		{
+			get { return text.SelectionStart + text.SelectedText.Length; }
 		}
 
 		private Point ToPoint(int index)

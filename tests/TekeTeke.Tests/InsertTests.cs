@@ -26,7 +26,7 @@ namespace TekeTeke.Tests
 		}
 
 		[Fact]
-		public void htmletagは一行の選択の終わりを開始タグの長さだけずらす()
+		public void htmletagは一行の選択の終わりを開始タグの長さだけずらし複数行は行から比べる()
 		{
 			Ui.With(form =>
 			{
@@ -45,6 +45,17 @@ namespace TekeTeke.Tests
 				form.alpTextBox1.SelectString(new Point(0, 0), new Point(1, 0));
 				form.htmletag("<br>", "");
 				Assert.Equal("<br>x\r\nabc <strong>def</strong>", Ui.Text(form));
+
+				// 複数行の選択も、どちらの向きでも (桁が同じでも) 前の端に開始タグが入る
+				Ui.SetText(form, "abcdefgh\r\nxyz");
+				form.alpTextBox1.SelectString(new Point(5, 0), new Point(1, 1));
+				form.htmletag("<b>", "</b>");
+				Assert.Equal("abcde<b>fgh\r\nx</b>yz", Ui.Text(form));
+
+				Ui.SetText(form, "abcdefgh\r\nxyz");
+				form.alpTextBox1.SelectString(new Point(2, 1), new Point(2, 0));
+				form.htmletag("<b>", "</b>");
+				Assert.Equal("ab<b>cdefgh\r\nxy</b>z", Ui.Text(form));
 			});
 		}
 
