@@ -627,6 +627,11 @@ public partial class Form1 : Form
 						alpTextBox1.SaveFile( saveFileDialog1.FileName );
 						filename = saveFileDialog1.FileName;
 					}
+					else
+					{
+						// 保存のダイアログをキャンセルしたら、確認のキャンセルと同じにする
+						result = DialogResult.Cancel;
+					}
 				}
 				else
 				if ( filename != ""  )
@@ -634,7 +639,8 @@ public partial class Form1 : Form
 					alpTextBox1.SaveFile( filename );
 				}
 			}
-			// Cancel keeps the form open. Yes and No both fall through to the else branch.
+			// Cancel keeps the form open, as does Yes when the save dialog was cancelled. Otherwise
+			// Yes and No both fall through to the else branch.
 			if ( result == DialogResult.Cancel )
 			{
 				e.Cancel = true;
@@ -832,6 +838,11 @@ public partial class Form1 : Form
 					{
 						alpTextBox1.SaveFile( saveFileDialog1.FileName );
 						filename = saveFileDialog1.FileName;
+					}
+					else
+					{
+						// 保存のダイアログをキャンセルしたら、確認のキャンセルと同じにする
+						result = DialogResult.Cancel;
 					}
 				}
 				else

@@ -40,10 +40,16 @@ namespace TekeTeke.Tests
 			{
 				string path = Path.GetFullPath("開く.html");
 				File.WriteAllText(path, "<p>開く</p>", Encoding.Default);
+				// 保存のダイアログをキャンセルすると開かない
+				string text = Ui.Text(form);
+				Ui.Answer(Ui.Reply(DialogResult.Yes));
+				Ui.Answer(Ui.Press("Cancel"));
+				Ui.Click(form, "開くOToolStripButton");
+				Assert.Equal(text, Ui.Text(form));
 				Ui.Answer(Ui.Reply(DialogResult.No));
 				Ui.Answer(Ui.FileName(path));
 				Ui.Click(form, "開くOToolStripButton");
-				Assert.Equal(new[] { "ファイルを保存しますか？" }, Ui.Messages);
+				Assert.Equal(new[] { "ファイルを保存しますか？", "ファイルを保存しますか？" }, Ui.Messages);
 				Assert.Equal("<p>開く</p>", Ui.Text(form));
 				Assert.Equal("てけてけHTMLエディタ - [" + path + "]", form.Text);
 				Assert.Equal(path, File.ReadAllLines("最近使ったファイル.txt", ShiftJis)[0]);
@@ -141,10 +147,15 @@ namespace TekeTeke.Tests
 			{
 				string path = Path.GetFullPath("閉じる.html");
 				Ui.Click(form, "toolStripMenuItem3");
+				// 保存のダイアログをキャンセルすると閉じない
+				Ui.Answer(Ui.Reply(DialogResult.Yes));
+				Ui.Answer(Ui.Press("Cancel"));
+				Ui.Click(form, "閉じるToolStripMenuItem");
+				Assert.False(form.IsDisposed);
 				Ui.Answer(Ui.Reply(DialogResult.Yes));
 				Ui.Answer(Ui.FileName(path));
 				Ui.Click(form, "閉じるToolStripMenuItem");
-				Assert.Equal(new[] { "ファイルを保存しますか？" }, Ui.Messages);
+				Assert.Equal(new[] { "ファイルを保存しますか？", "ファイルを保存しますか？" }, Ui.Messages);
 				Assert.True(form.IsDisposed);
 				Assert.StartsWith("<!DOCTYPE HTML PUBLIC", File.ReadAllText(path, Encoding.Default));
 
