@@ -40,16 +40,16 @@ namespace TekeTeke
             s = s.Replace("*", "#42");
             s = s.Replace("`", "#96");
             s = s.Replace(":", "#58");
-            s = s.Replace("0", "#30");
-            s = s.Replace("1", "#31");
-            s = s.Replace("2", "#32");
-            s = s.Replace("3", "#33");
-            s = s.Replace("4", "#34");
-            s = s.Replace("5", "#35");
-            s = s.Replace("6", "#36");
-            s = s.Replace("7", "#37");
-            s = s.Replace("8", "#38");
-            s = s.Replace("9", "#39");
+            s = s.Replace("0", "#48");
+            s = s.Replace("1", "#49");
+            s = s.Replace("2", "#50");
+            s = s.Replace("3", "#51");
+            s = s.Replace("4", "#52");
+            s = s.Replace("5", "#53");
+            s = s.Replace("6", "#54");
+            s = s.Replace("7", "#55");
+            s = s.Replace("8", "#56");
+            s = s.Replace("9", "#57");
             s = s.Replace("_", "#5f");
             s = s.Replace("'", "#39");
             return s;
@@ -59,41 +59,41 @@ namespace TekeTeke
         /// <returns>変換後の文字列を返す</returns> 
         public static string UnEscapeHTML(string s)
         {
-            // The codes are undone in the same order EscapeHTML applies them. Each Replace sees
-            // the output of the previous one, so the order matters here too.
-            s = s.Replace("#35", "#");
-            s = s.Replace("#36", "$");
-            s = s.Replace("#38", "&");
-            s = s.Replace("#59", ";");
-            s = s.Replace("#60", "<");
-            s = s.Replace("#62", ">");
-            s = s.Replace("#64", "@");
-            s = s.Replace("#128", "?");
-            s = s.Replace("#133", "=");
-            s = s.Replace("#162", "~");
-            s = s.Replace("#37", "%");
-            s = s.Replace("#33", "!");
-            s = s.Replace("\\\"", "\"");
-            s = s.Replace("#45", "-");
-            s = s.Replace("#44", ",");
-            s = s.Replace("#165", "¥");
-            s = s.Replace("#94", "^");
-            s = s.Replace("#124", "|");
-            s = s.Replace("#42", "*");
-            s = s.Replace("#96", "`");
-            s = s.Replace("#58", ":");
-            s = s.Replace("#30", "0");
-            s = s.Replace("#31", "1");
-            s = s.Replace("#32", "2");
-            s = s.Replace("#33", "3");
-            s = s.Replace("#34", "4");
-            s = s.Replace("#35", "5");
-            s = s.Replace("#36", "6");
-            s = s.Replace("#37", "7");
-            s = s.Replace("#38", "8");
-            s = s.Replace("#39", "9");
-            s = s.Replace("#5f", "_");
+            // The codes are undone in the reverse of the order EscapeHTML applies them, so each
+            // Replace undoes one step of EscapeHTML on exactly the text that step produced.
             s = s.Replace("#39", "'");
+            s = s.Replace("#5f", "_");
+            s = s.Replace("#57", "9");
+            s = s.Replace("#56", "8");
+            s = s.Replace("#55", "7");
+            s = s.Replace("#54", "6");
+            s = s.Replace("#53", "5");
+            s = s.Replace("#52", "4");
+            s = s.Replace("#51", "3");
+            s = s.Replace("#50", "2");
+            s = s.Replace("#49", "1");
+            s = s.Replace("#48", "0");
+            s = s.Replace("#58", ":");
+            s = s.Replace("#96", "`");
+            s = s.Replace("#42", "*");
+            s = s.Replace("#124", "|");
+            s = s.Replace("#94", "^");
+            s = s.Replace("#165", "¥");
+            s = s.Replace("#44", ",");
+            s = s.Replace("#45", "-");
+            s = s.Replace("\\\"", "\"");
+            s = s.Replace("#33", "!");
+            s = s.Replace("#37", "%");
+            s = s.Replace("#162", "~");
+            s = s.Replace("#133", "=");
+            s = s.Replace("#128", "?");
+            s = s.Replace("#64", "@");
+            s = s.Replace("#62", ">");
+            s = s.Replace("#60", "<");
+            s = s.Replace("#59", ";");
+            s = s.Replace("#38", "&");
+            s = s.Replace("#36", "$");
+            s = s.Replace("#35", "#");
             return s;
         }
 
