@@ -75,26 +75,25 @@ namespace TekeTeke
         /// <summary>
         /// <!DOCTYPE>と<?xml version>が２つ存在していたら「<?xml version」を残して削除する。
         /// </summary>
-        public static void DeleteremovalHTML(string TextBoxText)
+        public static void DeleteremovalHTML(ref string TextBoxText)
         {
             //<!DOCTYPE>と<?xml version>が２つ存在していたら「<?xml version」を残して削除する
             int iDOCTYPE = TextBoxText.IndexOf("<!DOCTYPE");
             int ixmlversion = TextBoxText.IndexOf("<?xml version");
 
-            // The two markers differ from their second character on, so they can never match at
-            // the same index. The results are equal only when both are -1, meaning neither marker
-            // is present.
-            if (iDOCTYPE != ixmlversion)
+            // IndexOf gives -1 for a missing marker, so this runs only when both are present. The
+            // text is passed by ref, so the caller sees the removal.
+            if (iDOCTYPE != -1 && ixmlversion != -1)
             {
-                if (iDOCTYPE == 1)
+                if (iDOCTYPE < ixmlversion)
                 {
-                    // String.Remove with a single index drops everything from that index to the
-                    // end of the string.
-                    TextBoxText = TextBoxText.Remove(iDOCTYPE);
+                    // 「<!DOCTYPE」から「<?xml version」の前までを削除する
+                    TextBoxText = TextBoxText.Remove(iDOCTYPE, ixmlversion - iDOCTYPE);
                 }
                 else
                 {
-                    TextBoxText = TextBoxText.Remove(ixmlversion);
+                    // 「<?xml version」が先なら、その前だけを削除する
+                    TextBoxText = TextBoxText.Remove(0, ixmlversion);
                 }
             }
         }

@@ -27,6 +27,9 @@ namespace TekeTeke.Tests
 		{
 			Assert.Equal("a\\\"b#5f", HTMLEscape.EscapeHTML("a\"b_"));
 			Assert.Equal("a\"b_", HTMLEscape.UnEscapeHTML("a\\\"b#5f"));
+			// 数字と、数字の符号に使われる記号がまじっても元に戻る
+			string text = "#1 $5 !3 %7 '9 &8 _0";
+			Assert.Equal(text, HTMLEscape.UnEscapeHTML(HTMLEscape.EscapeHTML(text)));
 		}
 
 		[Fact]
@@ -43,8 +46,13 @@ namespace TekeTeke.Tests
 			Assert.False(__HTMLEditorTool.HTMLDOCTYPEStringIndexOf(" <!DOCTYPE HTML PUBLIC>"));
 			Assert.True(__HTMLEditorTool.XHTMLxmlVersionStringIndexOf("<?xml version=\"1.0\"?>"));
 			Assert.False(__HTMLEditorTool.XHTMLxmlVersionStringIndexOf("<html>"));
-			__HTMLEditorTool.DeleteremovalHTML("\n<!DOCTYPE html><?xml version=\"1.0\"?>");
-			__HTMLEditorTool.DeleteremovalHTML("<html></html>");
+			// 両方あれば「<?xml version」の前の「<!DOCTYPE」を消し、片方だけならそのまま
+			string both = "\n<!DOCTYPE html>\n<?xml version=\"1.0\"?><p>";
+			string doctype = "<!DOCTYPE html><html></html>";
+			__HTMLEditorTool.DeleteremovalHTML(ref both);
+			__HTMLEditorTool.DeleteremovalHTML(ref doctype);
+			Assert.Equal("\n<?xml version=\"1.0\"?><p>", both);
+			Assert.Equal("<!DOCTYPE html><html></html>", doctype);
 		}
 
 		[Fact]
