@@ -86,7 +86,7 @@ namespace TekeTeke
 			form1_url = form1_url.MakeRelativeUri(url);
 			// MakeRelativeUri escapes characters such as spaces as %20. Decoding puts the file
 			// name back the way it appears on disk.
-			relativeUrl = HttpUtility.UrlDecode(form1_url.ToString());
+			relativeUrl = Uri.UnescapeDataString(form1_url.ToString());
 			System.Drawing.Point CaretPoint = this.alpTextBox1.CurrentPoint;
 			//画像を貼り付ける
 			this.alpTextBox1.InsertString(CaretPoint,tag_start + relativeUrl + tag_end);
