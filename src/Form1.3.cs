@@ -188,7 +188,7 @@ namespace TekeTeke
 			int y = e.MarginBounds.Top;//一行目の上座標
 
 			//一行ずつ描画
-			while((e.MarginBounds.Height > (y + printFont.Height)) && printingPosition < printingText.Length)
+			while((e.MarginBounds.Bottom > (y + printFont.Height)) && printingPosition < printingText.Length)
 			{
 				string line = "";
 
