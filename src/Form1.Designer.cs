@@ -19,7 +19,7 @@ namespace TekeTeke
             this.toolStripMenu履歴１ = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenu履歴２ = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenu履歴３ = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMen履歴４ = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenu履歴４ = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenu履歴５ = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenu履歴６ = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator28 = new System.Windows.Forms.ToolStripSeparator();
@@ -383,7 +383,7 @@ namespace TekeTeke
             this.toolStripMenu履歴１,
             this.toolStripMenu履歴２,
             this.toolStripMenu履歴３,
-            this.toolStripMen履歴４,
+            this.toolStripMenu履歴４,
             this.toolStripMenu履歴５,
             this.toolStripMenu履歴６});
             this.toolStripMenuItem1.Name = "toolStripMenuItem1";
@@ -412,12 +412,12 @@ namespace TekeTeke
             this.toolStripMenu履歴３.Text = "　";
             this.toolStripMenu履歴３.Click += new System.EventHandler(this.toolStripMenu履歴３_Click);
             // 
-            // toolStripMen履歴４
+            // toolStripMenu履歴４
             // 
-            this.toolStripMen履歴４.Name = "toolStripMen履歴４";
-            this.toolStripMen履歴４.Size = new System.Drawing.Size(78, 22);
-            this.toolStripMen履歴４.Text = "　";
-            this.toolStripMen履歴４.Click += new System.EventHandler(this.toolStripMen履歴４_Click);
+            this.toolStripMenu履歴４.Name = "toolStripMenu履歴４";
+            this.toolStripMenu履歴４.Size = new System.Drawing.Size(78, 22);
+            this.toolStripMenu履歴４.Text = "　";
+            this.toolStripMenu履歴４.Click += new System.EventHandler(this.toolStripMenu履歴４_Click);
             // 
             // toolStripMenu履歴５
             // 

@@ -977,7 +977,7 @@ namespace TekeTeke
 		/// </summary>
 		private void toolStripMenuItem1_Paint(object sender, PaintEventArgs e)
 		{
-			ToolStripMenuItem[] rireki = { toolStripMenu履歴１, toolStripMenu履歴２, toolStripMenu履歴３, toolStripMen履歴４, toolStripMenu履歴５, toolStripMenu履歴６ };
+			ToolStripMenuItem[] rireki = { toolStripMenu履歴１, toolStripMenu履歴２, toolStripMenu履歴３, toolStripMenu履歴４, toolStripMenu履歴５, toolStripMenu履歴６ };
 			string[] lines = System.IO.File.ReadAllLines("最近使ったファイル.txt", System.Text.Encoding.GetEncoding("Shift_JIS"));
 			for (int i = 0; i < rireki.Length && i < lines.Length; i++)
 			{
@@ -1024,9 +1024,9 @@ namespace TekeTeke
 		{
 			履歴を開く(toolStripMenu履歴３);
 		}
-		private void toolStripMen履歴４_Click(object sender, EventArgs e)
+		private void toolStripMenu履歴４_Click(object sender, EventArgs e)
 		{
-			履歴を開く(toolStripMen履歴４);
+			履歴を開く(toolStripMenu履歴４);
 		}
 		private void toolStripMenu履歴５_Click(object sender, EventArgs e)
 		{

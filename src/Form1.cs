@@ -254,13 +254,12 @@ namespace TekeTeke
         private System.Windows.Forms.ToolStripMenuItem xHTMLモードToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
         /// <summary>
-        /// There are six recent-file slots. The fourth is declared as toolStripMen履歴４, so any code
-        /// that builds these field names from a pattern must use that spelling.
+        /// There are six recent-file slots.
         /// </summary>
         private System.Windows.Forms.ToolStripMenuItem toolStripMenu履歴１;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenu履歴２;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenu履歴３;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMen履歴４;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenu履歴４;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenu履歴５;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenu履歴６;
         private System.Windows.Forms.TabPage tabPage7の次;
