@@ -24,7 +24,7 @@ namespace TekeTeke
     }
 
     /// <summary>tool class</summary>
-    public class __HTMLEditorTool
+    public class HTMLDocTypeTool
     {
         #region [HTMLの0バイト開始部分は<!DOCTYPE>ですか]
         /// <summary>

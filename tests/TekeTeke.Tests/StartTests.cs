@@ -40,17 +40,17 @@ namespace TekeTeke.Tests
 		}
 
 		[Fact]
-		public void HTMLEditorToolは先頭の宣言だけを見る()
+		public void HTMLDocTypeToolは先頭の宣言だけを見る()
 		{
-			Assert.True(__HTMLEditorTool.HTMLDOCTYPEStringIndexOf("<!DOCTYPE HTML PUBLIC>"));
-			Assert.False(__HTMLEditorTool.HTMLDOCTYPEStringIndexOf(" <!DOCTYPE HTML PUBLIC>"));
-			Assert.True(__HTMLEditorTool.XHTMLxmlVersionStringIndexOf("<?xml version=\"1.0\"?>"));
-			Assert.False(__HTMLEditorTool.XHTMLxmlVersionStringIndexOf("<html>"));
+			Assert.True(HTMLDocTypeTool.HTMLDOCTYPEStringIndexOf("<!DOCTYPE HTML PUBLIC>"));
+			Assert.False(HTMLDocTypeTool.HTMLDOCTYPEStringIndexOf(" <!DOCTYPE HTML PUBLIC>"));
+			Assert.True(HTMLDocTypeTool.XHTMLxmlVersionStringIndexOf("<?xml version=\"1.0\"?>"));
+			Assert.False(HTMLDocTypeTool.XHTMLxmlVersionStringIndexOf("<html>"));
 			// 両方あれば「<?xml version」の前の「<!DOCTYPE」を消し、片方だけならそのまま
 			string both = "\n<!DOCTYPE html>\n<?xml version=\"1.0\"?><p>";
 			string doctype = "<!DOCTYPE html><html></html>";
-			__HTMLEditorTool.DeleteremovalHTML(ref both);
-			__HTMLEditorTool.DeleteremovalHTML(ref doctype);
+			HTMLDocTypeTool.DeleteremovalHTML(ref both);
+			HTMLDocTypeTool.DeleteremovalHTML(ref doctype);
 			Assert.Equal("\n<?xml version=\"1.0\"?><p>", both);
 			Assert.Equal("<!DOCTYPE html><html></html>", doctype);
 		}

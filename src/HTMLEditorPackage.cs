@@ -8,7 +8,7 @@ using System.Web;
 namespace TekeTeke
 {
     /// <summary>API呼び出し</summary>
-    class HTMLEditorPackageBe
+    class HTMLEditorPackage
     {
         #region [API呼び出し]
 
