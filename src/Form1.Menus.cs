@@ -234,20 +234,20 @@ public partial class Form1 : Form
 	private void simulation( byte p)
 	{
 		//下記命令で離すのでＤｅｌキー押下
-		keybd_event( p, 0, 0, ( UIntPtr ) 0 );
+		keybd_event( p, 0, 0, UIntPtr.Zero );
 		// The key is held down for iWaitTime milliseconds. The second keybd_event call below
 		// passes flag 2, key-up, to release it.
 		Thread.Sleep( iWaitTime );
 		//Delキー離す
-		keybd_event( p, 0, 2, ( UIntPtr ) 0 );
+		keybd_event( p, 0, 2, UIntPtr.Zero );
 	}
 	private void 削除HToolStripMenuItem_Click( object sender, EventArgs e )
 	{
 		if ( alpTextBox1.Selected == true )
 			{
-			// 46 is the Windows virtual-key code for Delete. It is sent only when text is
-			// selected, so the menu item never deletes a lone character next to the caret.
-			simulation(46);
+			// Delete is sent only when text is selected, so the menu item never deletes a lone
+			// character next to the caret.
+			simulation((byte)Keys.Delete);
         }
 	}
 	//===========================================================================
