@@ -64,8 +64,7 @@ public partial class Form1 : Form
 		string texturl = "file://";
 		texturl += System.IO.Directory.GetCurrentDirectory();
 		texturl +=  @"\preview.html";
-		Uri url = new Uri( texturl );
-		webBrowser1.Url = url;
+		webBrowser1.Url = new Uri( texturl );
 		alpTextBox1.UpdateScreen();
 		alpTextBox1.Update();
 	}
@@ -886,10 +885,9 @@ public partial class Form1 : Form
 		string       texturl   = "file://";
 		texturl               += filename;
 
-		Uri          url       = new Uri( texturl );
 		// After opening, the preview points at the opened file itself and no longer at
 		// preview.html.
-		webBrowser1.Url        = url;
+		webBrowser1.Url        = new Uri( texturl );
 		hiraitaka              = true;
 		sr.Close();
 		alpTextBox1.NewText( txt );

@@ -259,8 +259,7 @@ namespace TekeTeke
 			{
 				System.Drawing.Point CaretPoint = alpTextBox1.CurrentPoint;
 
-				string html_all = html + html_end;
-				alpTextBox1.InsertString(CaretPoint,html_all);
+				alpTextBox1.InsertString(CaretPoint,html + html_end);
 			}
 
 			else
